@@ -35,6 +35,8 @@ namespace MyMovieArchive
 
 
         public static string SearchLang = ReadFromConfig("SearchLang");
+        // Address of TheMovieDB's web API, which begins the URLs of theMovieDB.
+        public static string TheMovieDBApiUrl = ReadFromConfig("TheMovieDBApiUrl");
         public static string AvantGateBuyUrl = "https://secure.avangate.com/order/checkout.php?PRODS=YOUR_PRODUCT_ID&QTY=1&CART=1";
         public static string TempFolder;
         public static string MediaFolder;

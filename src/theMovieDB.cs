@@ -18,13 +18,13 @@ namespace MyMovieArchive
     {
         //Connection Informations
         public static string api_key = "YOUR_TMDB_API_KEY"; //see: https://www.themoviedb.org/
-        public static string configUrl = "https://api.themoviedb.org/3/configuration?api_key=[API_KEY]";
-        public static string searchUrl = "https://api.themoviedb.org/3/search/movie?api_key=[API_KEY]&query=[QUERY]&language=[LANG]";
+        public static string configUrl = GlobalConfig.TheMovieDBApiUrl + "/configuration?api_key=[API_KEY]";
+        public static string searchUrl = GlobalConfig.TheMovieDBApiUrl + "/search/movie?api_key=[API_KEY]&query=[QUERY]&language=[LANG]";
         /// <summary>
         /// [LANG] appears twice here, and string.Replace substitutes every occurrence.
         /// </summary>
-        public static string infoUrl = "https://api.themoviedb.org/3/movie/[ID]?api_key=[API_KEY]&append_to_response=images&include_image_language=[LANG],null&language=[LANG]";
-        public static string creditsUrl = "https://api.themoviedb.org/3/movie/[ID]/credits?api_key=[API_KEY]&append_to_response=images&include_image_language=[LANG],null&language=[LANG]";
+        public static string infoUrl = GlobalConfig.TheMovieDBApiUrl + "/movie/[ID]?api_key=[API_KEY]&append_to_response=images&include_image_language=[LANG],null&language=[LANG]";
+        public static string creditsUrl = GlobalConfig.TheMovieDBApiUrl + "/movie/[ID]/credits?api_key=[API_KEY]&append_to_response=images&include_image_language=[LANG],null&language=[LANG]";
         public static string imageUrl = "[URL][FORMAT][IMAGE]?api_key=[API_KEY]&include_image_language=[LANG],null"; //Es(formattato): https://image.tmdb.org/t/p/w500_and_h281_bestv2/8xDdwXp96w5AbvrJgkxvKOWfSqq.jpg?api_key=[SEEINFO]
 
         public static string language = "it";
