@@ -113,7 +113,7 @@ namespace MyMovieArchive
             // 
             // FormMain
             // 
-            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Tile;
             this.ClientSize = new System.Drawing.Size(1008, 730);
             this.Controls.Add(this.panelItems);
             this.Controls.Add(this.webBrowser1);

@@ -289,11 +289,17 @@ namespace MyMovieArchive
                          
                     //Download 
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(imageLink);
-                    HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                    Stream responseStream = response.GetResponseStream();
+                    // The response is closed once read: an open one holds one of the few
+                    // connections allowed to the host, and the next calls time out.
+                    using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                    {
+                        Stream responseStream = response.GetResponseStream();
 
-                    //Save To Disk
-                    System.Drawing.Image.FromStream(responseStream).Save(FileFullPath);
+                        //Save To Disk
+                        // Through a file stream, so that the path is opened as the other files are.
+                        System.Drawing.Image image = System.Drawing.Image.FromStream(responseStream);
+                        using (FileStream file = File.Create(FileFullPath)) { image.Save(file, image.RawFormat); }
+                    }
                     return ("OK. New file downloaded");
                 }
                 else
