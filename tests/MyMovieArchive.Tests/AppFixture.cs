@@ -87,6 +87,15 @@ namespace MyMovieArchive.Tests
             if (failure != null) { throw new Exception(failure.Message, failure); }
         }
 
+        // An empty movie database and folder list.
+        public static void EmptyArchive()
+        {
+            File.Delete(GlobalConfig.DBFile);
+            GlobalLib.MovieDB_CreateNewifNotExistsAndLoad();
+            GlobalLib.folderList.Tables[0].Rows.Clear();
+            GlobalLib.folderList.WriteXml(GlobalConfig.FolderListFile);
+        }
+
         public void Dispose()
         {
             stub.Stop();
@@ -108,20 +117,15 @@ namespace MyMovieArchive.Tests
                 {
                     if (form.GetType().Name == "MessageBoxForm")
                     {
-                        Messages.Add(string.Join(" ", GetTexts(form)));
+                        // Mono's message box draws its text itself and keeps it in this field.
+                        object text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                        Messages.Add(form.Text + ": " + text);
                         form.Close();
                         return;
                     }
                 }
             };
             timer.Start();
-        }
-
-        private static System.Collections.Generic.IEnumerable<string> GetTexts(Control control)
-        {
-            yield return control.Text;
-            foreach (Control child in control.Controls)
-                foreach (string text in GetTexts(child)) yield return text;
         }
 
         public void Dispose()

@@ -33,5 +33,18 @@ namespace MyMovieArchive.Tests
             Assert.Equal("w154", theMovieDB.Config_poster_sizes[1]);
             Assert.Equal(app.ApiUrl.Replace("/3", "/t/p/"), theMovieDB.Config_base_url);
         }
+
+        [Fact]
+        public void GetHtmlPage_GivesTheBody_OrErrorAndTheReason()
+        {
+            Assert.StartsWith("{\"images\":", GlobalLib.GetHtmlPage(app.ApiUrl + "/configuration?api_key=k"));
+            Assert.StartsWith("Error: ", GlobalLib.GetHtmlPage(app.ApiUrl + "/movie/999?api_key=k"));
+        }
+
+        [Fact]
+        public void CleanFileName_KeepsTheWordsOfTheName()
+        {
+            Assert.Equal("The Glass Orchard 2015", GlobalLib.CleanFileName(@"C:\Movies\The.Glass_Orchard - 2015.mkv"));
+        }
     }
 }
