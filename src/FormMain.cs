@@ -24,7 +24,7 @@ namespace MyMovieArchive
         {
             GlobalConfig.SkinForm(this, GlobalConfig.SkinCombination);
             GlobalConfig.SkinControls(panel2.Controls, GlobalConfig.SkinCombination);
-            GlobalConfig.SkinControls(panel3.Controls, GlobalConfig.SkinCombination);
+            // LoadPanelItem skins panel3 itself.
             LoadPanelItem("", FilterAll);
         }
 
