@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -34,6 +35,7 @@ namespace MyMovieArchive
             }
 
             DataTable movies = GlobalLib.movieDB.Tables["movies"];
+            HashSet<string> known = new HashSet<string>(movies.Rows.Cast<DataRow>().Select(movie => movie["filepath"].ToString()));
             int added = 0;
             foreach (DataRow folder in folders.Rows)
             {
@@ -41,7 +43,7 @@ namespace MyMovieArchive
                 {
                     foreach (string file in Directory.GetFiles(folder["path"].ToString(), pattern.Trim(), SearchOption.AllDirectories))
                     {
-                        if (movies.Rows.Cast<DataRow>().Any(movie => movie["filepath"].ToString() == file)) { continue; }
+                        if (known.Add(file) == false) { continue; }
 
                         string title = GlobalLib.CleanFileName(file);
                         string id = "";
