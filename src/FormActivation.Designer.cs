@@ -99,7 +99,7 @@ namespace MyMovieArchive
         private System.Windows.Forms.Label labelKey;
         internal System.Windows.Forms.TextBox textBoxKey;
         internal System.Windows.Forms.Button buttonActivate;
-        private System.Windows.Forms.Button buttonBuy;
+        internal System.Windows.Forms.Button buttonBuy;
         internal System.Windows.Forms.Button buttonTrial;
     }
 }

@@ -43,7 +43,12 @@ namespace MyMovieArchive
 
         private void buttonBuy_Click(object sender, EventArgs e)
         {
-            try { Process.Start(GlobalConfig.AvantGateBuyUrl); }
+            try
+            {
+                // Mono on Linux no longer hands a URL to xdg-open itself.
+                if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", GlobalConfig.AvantGateBuyUrl);
+                else Process.Start(GlobalConfig.AvantGateBuyUrl);
+            }
             catch (Exception ex) { GlobalLib.ShowError("Unable to open the web browser: " + ex.Message); }
         }
 

@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -64,6 +66,46 @@ namespace MyMovieArchive.Tests
                 Assert.False(dialog.Visible);
             });
             Assert.False(Activation.IsActivated());
+        }
+
+        // On Linux, Buy hands the whole shop address to xdg-open; without xdg-open the error shows.
+        [Fact]
+        public void Buy_HandsTheShopAddressToXdgOpen_OrShowsTheErrorWithoutIt()
+        {
+            string bin = Path.Combine(Path.GetTempPath(), "buy-" + Guid.NewGuid().ToString("N"));
+            string xdgOpen = Path.Combine(bin, "xdg-open");
+            string args = Path.Combine(bin, "args.txt");
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Activation.WriteFirstRunDateIfNotExists();
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(xdgOpen, "#!/bin/sh\necho \"$@\" > " + args + ".part && /bin/mv " + args + ".part " + args + "\n");
+            Process.Start("chmod", "+x " + xdgOpen).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", bin);
+            try
+            {
+                app.Ui(() =>
+                {
+                    using (FormActivation dialog = new FormActivation())
+                    using (MessageBoxCloser closer = new MessageBoxCloser())
+                    {
+                        dialog.Show();
+                        dialog.buttonBuy.PerformClick();
+                        for (int i = 0; i < 100 && !File.Exists(args); i++) { System.Threading.Thread.Sleep(50); }
+                        Assert.Equal(GlobalConfig.AvantGateBuyUrl, File.ReadAllText(args).TrimEnd('\n'));
+                        Assert.Empty(closer.Messages);
+
+                        File.Delete(xdgOpen);
+                        dialog.buttonBuy.PerformClick();
+                        Assert.Contains(closer.Messages, m => m.Contains("Unable to open the web browser"));
+                        Assert.True(dialog.Visible);
+                    }
+                });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(bin, true);
+            }
         }
 
         [Fact]
