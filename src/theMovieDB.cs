@@ -326,7 +326,7 @@ namespace MyMovieArchive
                 aQuery = GlobalLib.CleanFileName(aQuery);
 
                 query = searchUrl.Replace("[API_KEY]", api_key);
-                query = query.Replace("[QUERY]", aQuery);
+                query = query.Replace("[QUERY]", Uri.EscapeDataString(aQuery));
                 query = query.Replace("[LANG]", GlobalConfig.SearchLang);
 
                 html = GlobalLib.GetHtmlPage(query);

@@ -24,7 +24,8 @@ namespace MyMovieArchive.Tests
             string harbour = Path.Combine(folder, "Harbour.Lights.mkv");
             string orchard = Path.Combine(folder, "sub", "the_glass_orchard.avi");
             string unknown = Path.Combine(folder, "Holiday 2019.mp4");
-            foreach (string file in new[] { harbour, orchard, unknown, Path.Combine(folder, "notes.txt") })
+            string lights = Path.Combine(folder, "Lights & Shadows.mkv");
+            foreach (string file in new[] { harbour, orchard, unknown, lights, Path.Combine(folder, "notes.txt") })
             {
                 File.WriteAllText(file, "");
             }
@@ -34,21 +35,21 @@ namespace MyMovieArchive.Tests
                 AppFixture.EmptyArchive();
                 GlobalLib.aFormConfig.AddFolder(folder);
 
-                Assert.Equal(3, GlobalLib.aFormScanning.ScanFolders());
+                Assert.Equal(4, GlobalLib.aFormScanning.ScanFolders());
 
                 DataSet saved = new DataSet();
                 saved.ReadXml(AppFixture.BaseDir + "db/moviedb.xml");
                 DataRow[] movies = saved.Tables["movies"].Rows.Cast<DataRow>().OrderBy(row => row["filepath"].ToString()).ToArray();
-                Assert.Equal(new[] { harbour, unknown, orchard }, movies.Select(row => row["filepath"].ToString()));
-                Assert.Equal(new[] { "Harbour Lights", "Holiday 2019", "The Glass Orchard" }, movies.Select(row => row["title"].ToString()));
-                Assert.Equal(new[] { "5101", "", "5102" }, movies.Select(row => row["tmdb_id"].ToString()));
+                Assert.Equal(new[] { harbour, unknown, lights, orchard }, movies.Select(row => row["filepath"].ToString()));
+                Assert.Equal(new[] { "Harbour Lights", "Holiday 2019", "Lights & Shadows", "The Glass Orchard" }, movies.Select(row => row["title"].ToString()));
+                Assert.Equal(new[] { "5101", "", "5104", "5102" }, movies.Select(row => row["tmdb_id"].ToString()));
                 Assert.True(File.Exists(AppFixture.BaseDir + "media/w154__harbour-lights.jpg"));
                 Assert.Equal("", movies[1]["poster"].ToString());
-                Assert.Equal(3, GlobalLib.aFormMain.panelItems.Controls.Count);
-                Assert.Equal("3 movies added.", GlobalLib.aFormScanning.listBoxLog.Items.Cast<string>().Last());
+                Assert.Equal(4, GlobalLib.aFormMain.panelItems.Controls.Count);
+                Assert.Equal("4 movies added.", GlobalLib.aFormScanning.listBoxLog.Items.Cast<string>().Last());
 
                 Assert.Equal(0, GlobalLib.aFormScanning.ScanFolders());
-                Assert.Equal(3, GlobalLib.movieDB.Tables["movies"].Rows.Count);
+                Assert.Equal(4, GlobalLib.movieDB.Tables["movies"].Rows.Count);
             });
         }
 
