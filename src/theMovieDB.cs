@@ -297,7 +297,7 @@ namespace MyMovieArchive
 
                         //Save To Disk
                         // Through a file stream, so that the path is opened as the other files are.
-                        System.Drawing.Image image = System.Drawing.Image.FromStream(responseStream);
+                        using (System.Drawing.Image image = System.Drawing.Image.FromStream(responseStream))
                         using (FileStream file = File.Create(FileFullPath)) { image.Save(file, image.RawFormat); }
                     }
                     return ("OK. New file downloaded");
