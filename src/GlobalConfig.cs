@@ -50,8 +50,8 @@ namespace MyMovieArchive
         public static string RegExp_imgFinder = "src=.+(jpg|png|gif|tif|exf|svg|wfm)";
         public static string RegExp_UrlFinder = @"[a-zA-Z]{3,}://[a-zA-Z0-9\.]+/*[a-zA-Z0-9/\\%_.]*\?*[a-zA-Z0-9/\\%-_.=&amp;]*";
         public static string RegExp_TitleFinder = @"<title>+(.*?)</title>";
-        public static string RegExp_MetaDescFinder = @"<meta\s+name=['\""]??description['\""]??\s=""+content=""['\""]??(.+)['\""]??\s=""*\/?>";
-        public static string RegExp_MetaKeywords = @"<meta\s+name=""['\""]??keywords['\""]??\s=""+content=""['\""]??(.+)['\""]??\s=""*\/?>";
+        public static string RegExp_MetaDescFinder = @"<meta\s+name=['\""]?description['\""]?\s+content=['\""]?(.+?)['\""]?\s*\/?>";
+        public static string RegExp_MetaKeywords = @"<meta\s+name=['\""]?keywords['\""]?\s+content=['\""]?(.+?)['\""]?\s*\/?>";
 
 
         public static void ReadConfiguration()
