@@ -28,8 +28,7 @@ namespace MyMovieArchive
                 GlobalConfig.ReadConfiguration();
                 theMovieDB.LoadConfiguration(true);
 
-                FormConfig formConfig = new FormConfig();
-                GlobalLib.aFormConfig = formConfig;
+                GlobalLib.aFormConfig = new FormConfig();
 
                 FormMain    aFormMain = new FormMain();
 
