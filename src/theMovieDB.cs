@@ -65,7 +65,7 @@ namespace MyMovieArchive
                 // fields land in Root.
                 XmlDocument xdoc = JsonConvert.DeserializeXmlNode(html, "Root");
                 string XMLTempFile = GlobalConfig.TempFolder + "\\_theMovieDB.lastresult.xml";
-                File.WriteAllText(XMLTempFile, xdoc.InnerXml.ToString());
+                File.WriteAllText(XMLTempFile, xdoc.InnerXml);
                 aDataset = new DataSet();
                 aDataset.ReadXml(XMLTempFile, XmlReadMode.Auto);
 
@@ -88,7 +88,7 @@ namespace MyMovieArchive
                     // The same temp file is reused and overwritten. The details data is already
                     // loaded into aDataset, so it must be read before this write.
                     XMLTempFile = GlobalConfig.TempFolder + "\\_theMovieDB.lastresult.xml";
-                    File.WriteAllText(XMLTempFile, xdoc.InnerXml.ToString());
+                    File.WriteAllText(XMLTempFile, xdoc.InnerXml);
                     DataSet aDataSet_Crediti = new DataSet();
                     aDataSet_Crediti.ReadXml(XMLTempFile, XmlReadMode.Auto);
                     foreach(DataTable aTable in aDataSet_Crediti.Tables)
@@ -207,7 +207,7 @@ namespace MyMovieArchive
                             if (riga.StartsWith("/"))
                             {
                                 string fullpathfilename = "";
-                                GetMovieImage(riga, Config_poster_sizes[1].ToString(), GlobalConfig.MediaFolder, out fullpathfilename);
+                                GetMovieImage(riga, Config_poster_sizes[1], GlobalConfig.MediaFolder, out fullpathfilename);
                                 html = html + "<td><img src='" + WebUtility.HtmlEncode(fullpathfilename) + "'></td>";
                             }
                             else
@@ -245,7 +245,7 @@ namespace MyMovieArchive
                                 if (riga.StartsWith("/"))
                                 {
                                     string fullpathfilename = "";
-                                    GetMovieImage(riga, Config_poster_sizes[1].ToString(), GlobalConfig.MediaFolder, out fullpathfilename);
+                                    GetMovieImage(riga, Config_poster_sizes[1], GlobalConfig.MediaFolder, out fullpathfilename);
                                     html = html + "<td><img src='" + WebUtility.HtmlEncode(fullpathfilename) + "'></td>";
                                 }
                                 else
@@ -339,7 +339,7 @@ namespace MyMovieArchive
                 {
                     XmlDocument xdoc = JsonConvert.DeserializeXmlNode(html, "Root");
                     string XMLTempFile = GlobalConfig.TempFolder + "\\_theMovieDB.lastresult.xml";
-                    File.WriteAllText(XMLTempFile, xdoc.InnerXml.ToString());
+                    File.WriteAllText(XMLTempFile, xdoc.InnerXml);
                     aDataset = new DataSet();
                     aDataset.ReadXml(XMLTempFile, XmlReadMode.Auto);
                     return ("OK");
@@ -373,7 +373,7 @@ namespace MyMovieArchive
 
                 XmlDocument xdoc = JsonConvert.DeserializeXmlNode(html, "Root");
                 
-                File.WriteAllText(XMLTempFile, xdoc.InnerXml.ToString());
+                File.WriteAllText(XMLTempFile, xdoc.InnerXml);
             }
             
             DataSet aDataSet = new DataSet();
